@@ -23,7 +23,4 @@ public static class Input{
 	public static bool GetMouseButton(int button)=>button==0&&leftButton;
 }
 public static class Mathf{public static float Lerp(float a,float b,float t)=>a+(b-a)*t;}
-public static class Random{
-	static System.Random random=new();
-	public static float Range(float min,float max)=>min+(float)random.NextDouble()*(max-min);
-}
+public static class Random{public static float Range(float min,float max)=>min+(float)System.Random.Shared.NextDouble()*(max-min);}
