@@ -50,6 +50,7 @@ public class pivotBranch : MonoBehaviour
 			if(scale < scaleMax)//growing branches: three for start.
 				scale+=0.2f;
 			else{ 
+				transform.localScale = Vector3.one*scale;
 				enabled = false;
 			}
 		}
